@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public partial class RandomazerPrefabs : MonoBehaviour {
+	public GameObject [] prefabsArray = new GameObject[4];
+	void Start () 
+	{
+		int index = Random.Range(0,prefabsArray.Length);
+		instance = Instantiate(prefabsArray[index],prefabsArray[index].transform.position,prefabsArray[index].transform.rotation);
+	}
+	
+	void Update () {
+		if (Input.GetKeyDown(KeyCode.Space)) {
+			if (instance != null) {
+			Destroy(instance);
+			}
+			int index = Random.Range(0,prefabsArray.Length);
+			instance = Instantiate(prefabsArray[index],prefabsArray[index].transform.position,prefabsArray[index].transform.rotation);
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public partial class RotatorMove : MonoBehaviour {
+	void Start () {
+	}
+	
+	void Update () {
+		if (instance != null) {
+			Destroy(instance);
+		}
+		transform.Rotate(0.0f,0.15f,0.0f);
+		
+		instance = Instantiate(prefab,transform);
+	}
+}
