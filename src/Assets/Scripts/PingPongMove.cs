@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class PingPongMove : MonoBehaviour {
+	public GameObject prefab;
+	GameObject instance;
     void Start () {
 	}
 	

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class RandomazerPrefabs : MonoBehaviour {
+	GameObject instance;
 	public GameObject [] prefabsArray = new GameObject[4];
 	void Start () 
 	{

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class RotatorMove : MonoBehaviour {
+	public GameObject prefab;
+	GameObject instance;
 	void Start () {
 	}
 	

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class Scaler : MonoBehaviour {
+	public GameObject prefab;
+	GameObject instance;
 	public float minimum = 1.0f;
 	public float maximum = 2.0f;
 

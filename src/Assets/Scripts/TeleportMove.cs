@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class TeleportMove : MonoBehaviour {
+	public GameObject prefab;
+	GameObject instance;
+	float repeat_time, curr_time;
 	void Start () {
 		repeat_time = 1.0f;
 		curr_time = repeat_time*1.0f;
