@@ -6,10 +6,10 @@ var cube = new GameObject { name = "Cube" };
 var sphere = new GameObject { name = "Sphere" };
 MonoBehaviour[] scripts = { new PingPongMove { prefab = cube }, new RotatorMove { prefab = cube }, new Scaler { prefab = cube }, new TeleportMove { prefab = cube }, new RandomazerPrefabs { prefabsArray = new[] { cube, sphere } } };
 foreach (var script in scripts) script.SendMessage("Start");
+Time.deltaTime = 0.5f;
 string line;
 while ((line = Console.ReadLine()) != null) {
 	Enum.TryParse(line, true, out Input.key);
-	Time.deltaTime = 0.5f;
 	Time.time += Time.deltaTime;
 	foreach (var script in scripts) script.SendMessage("Update");
 	foreach (var script in scripts) Console.WriteLine($"{script} {script.transform.position} {script.transform.rotation} {script.transform.localScale}");
