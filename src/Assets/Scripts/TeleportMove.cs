@@ -6,7 +6,7 @@ public partial class TeleportMove : MonoBehaviour {
 	float repeat_time, curr_time;
 	void Start () {
 		repeat_time = 1.0f;
-		curr_time = repeat_time*1.0f;
+		curr_time = repeat_time;
 	}
 	
 	void Update () {
@@ -18,7 +18,7 @@ public partial class TeleportMove : MonoBehaviour {
             transform.position = new Vector3(Random.Range(-5.0f,5.0f),Random.Range(-5.0f,5.0f),Random.Range(-5.0f,5.0f));
 			
 			instance = Instantiate(prefab,transform);
-			curr_time = repeat_time*1.0f;
+			curr_time = repeat_time;
 		}
 	}
 }
