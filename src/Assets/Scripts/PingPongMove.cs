@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PingPongMove : MonoBehaviour {
+public class PingPongMove : MonoBehaviour {
 	public GameObject prefab;
 	GameObject instance;
     void Start () {

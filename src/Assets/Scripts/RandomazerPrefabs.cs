@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class RandomazerPrefabs : MonoBehaviour {
+public class RandomazerPrefabs : MonoBehaviour {
 	GameObject instance;
 	public GameObject [] prefabsArray = new GameObject[4];
 	void Start () 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class RotatorMove : MonoBehaviour {
+public class RotatorMove : MonoBehaviour {
 	public GameObject prefab;
 	GameObject instance;
 	void Start () {

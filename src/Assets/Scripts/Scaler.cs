@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Scaler : MonoBehaviour {
+public class Scaler : MonoBehaviour {
 	public GameObject prefab;
 	GameObject instance;
 	public float minimum = 1.0f;

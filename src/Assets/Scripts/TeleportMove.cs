@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class TeleportMove : MonoBehaviour {
+public class TeleportMove : MonoBehaviour {
 	public GameObject prefab;
 	GameObject instance;
 	float repeat_time, curr_time;
